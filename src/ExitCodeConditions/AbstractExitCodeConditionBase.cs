@@ -45,7 +45,7 @@ namespace CaltaTor.MicomTool.Installer.ExitCodeConditions
         {
             // Copies the caller's list into a new collection, so later changes to that list do not
             // affect this condition; a null list throws.
-            this.conditions = new Collection<AbstractExitCodeConditionBase>(conditions);
+            this.conditions = new Collection<AbstractExitCodeConditionBase>(new List<AbstractExitCodeConditionBase>(conditions));
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace CaltaTor.MicomTool.Installer.ExitCodeConditions
         {
             // Takes a copy of the given list; later edits to the caller's list are not seen, and a
             // null list throws.
-            this.conditions = new Collection<AbstractExitCodeConditionBase>(conditions);
+            this.conditions = new Collection<AbstractExitCodeConditionBase>(new List<AbstractExitCodeConditionBase>(conditions));
         }
 
         /// <summary>
