@@ -64,9 +64,9 @@ namespace CaltaTor.MicomTool.Installer.ExitCodeConditions
 
             // Short-circuits on the first failing child; children later in the list are not
             // evaluated.
-            foreach (AbstractExitCodeConditionBase i in this.conditions)
+            foreach (AbstractExitCodeConditionBase condition in this.conditions)
             {
-                if (!i.IsTrue(exitCode))
+                if (!condition.IsTrue(exitCode))
                 {
                     return false;
                 }

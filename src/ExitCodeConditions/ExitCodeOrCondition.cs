@@ -50,9 +50,9 @@ namespace CaltaTor.MicomTool.Installer.ExitCodeConditions
         {
             // Returns on the first matching child, so later children are skipped; order matters
             // only if a child has side effects.
-            foreach (AbstractExitCodeConditionBase i in this.conditions)
+            foreach (AbstractExitCodeConditionBase condition in this.conditions)
             {
-                if (i.IsTrue(exitCode))
+                if (condition.IsTrue(exitCode))
                 {
                     return true;
                 }
