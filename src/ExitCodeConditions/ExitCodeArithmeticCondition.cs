@@ -64,21 +64,21 @@ namespace CaltaTor.MicomTool.Installer.ExitCodeConditions
         {
             // CompareTo yields only its sign here; for example exit code 3 against base value 0 is
             // positive, so only GreaterThan can match.
-            int comparisons = exitCode.CompareTo(this.BaseLineValue);
+            int comparison = exitCode.CompareTo(this.BaseLineValue);
 
             // Each flag bit is tested on its own, so combined values work: NotEqualTo
             // (GreaterThan|LessThan) with base 0 matches 5 and -1 but not 0.
-            if (((this.ArithmeticComparisons & ExitCodeComparisons.EqualTo) != 0) && (comparisons == 0))
+            if (((this.ArithmeticComparisons & ExitCodeComparisons.EqualTo) != 0) && (comparison == 0))
             {
                 return true;
             }
 
-            if (((this.ArithmeticComparisons & ExitCodeComparisons.GreaterThan) != 0) && (0 < comparisons))
+            if (((this.ArithmeticComparisons & ExitCodeComparisons.GreaterThan) != 0) && (0 < comparison))
             {
                 return true;
             }
 
-            if (((this.ArithmeticComparisons & ExitCodeComparisons.LessThan) != 0) && (comparisons < 0))
+            if (((this.ArithmeticComparisons & ExitCodeComparisons.LessThan) != 0) && (comparison < 0))
             {
                 return true;
             }
